@@ -1,6 +1,7 @@
 namespace LibLogicalAccess.Card {
     using System;
     using System.Runtime.InteropServices;
+    using LibLogicalAccess.Reader;
 
     /// <summary>
     /// Managed proxy for the SAM AV2 command set. Each method forwards to one native entry point

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using LibLogicalAccess.Reader;
 
 namespace LibLogicalAccess.Card {
     /// <summary>

@@ -6,7 +6,7 @@ using global::System.Runtime.InteropServices;
 /// This interface contains all commands that are part of the DESFire EV2 reference
 ///specifications. A particular card may not support all those comands.<br></br>
 /// </summary>
-public class DESFireEV2Commands : global::LibLogicalAccess.Card.ICommands {
+public class DESFireEV2Commands : global::LibLogicalAccess.ICommands {
   /// <summary>
   /// Handle to the native command object. Every public method passes it as the first argument, and
   /// after Dispose it holds IntPtr.Zero.

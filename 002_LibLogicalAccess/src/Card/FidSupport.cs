@@ -1,0 +1,6 @@
+namespace LibLogicalAccess.Card {
+
+public enum FidSupport {
+}
+
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace LibLogicalAccess.Card {
+
+public class MifarePlusChip : Chip {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
+  internal MifarePlusChip(IntPtr cPtr, bool cMemoryOwn) : base(liblogicalaccess_cardPINVOKE.MifarePlusChip_SWIGSmartPtrUpcast(cPtr), true) {
+    swigCMemOwnDerived = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(MifarePlusChip obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnDerived) {
+          swigCMemOwnDerived = false;
+          liblogicalaccess_cardPINVOKE.delete_MifarePlusChip(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public virtual int getSecurityLevel() {
+    int ret = liblogicalaccess_cardPINVOKE.MifarePlusChip_getSecurityLevel(swigCPtr);
+    if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+}
+
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace LibLogicalAccess.Card {
+
+public class SAMKucEntry : IDisposable {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnBase;
+
+  internal SAMKucEntry(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwnBase = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(SAMKucEntry obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~SAMKucEntry() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnBase) {
+          swigCMemOwnBase = false;
+          liblogicalaccess_cardPINVOKE.delete_SAMKucEntry(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+}
+
+}

@@ -1,0 +1,6 @@
+namespace LibLogicalAccess {
+
+public enum FormatType {
+}
+
+}

@@ -1,0 +1,9 @@
+namespace LibLogicalAccess {
+
+using System;
+
+public interface IISO14443AReaderCommunication {
+  IntPtr IISO14443AReaderCommunication_GetInterfaceCPtr();
+}
+
+}

@@ -1,0 +1,9 @@
+namespace LibLogicalAccess {
+
+using System;
+
+public interface IReaderCommunication {
+  IntPtr IReaderCommunication_GetInterfaceCPtr();
+}
+
+}

@@ -1,0 +1,6 @@
+namespace LibLogicalAccess.Reader {
+
+public enum BiometricStatus {
+}
+
+}

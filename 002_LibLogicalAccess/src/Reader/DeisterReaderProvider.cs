@@ -1,0 +1,33 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace LibLogicalAccess.Reader {
+
+public class DeisterReaderProvider : ReaderProvider {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
+  internal DeisterReaderProvider(IntPtr cPtr, bool cMemoryOwn) : base(liblogicalaccess_readerPINVOKE.DeisterReaderProvider_SWIGSmartPtrUpcast(cPtr), true) {
+    swigCMemOwnDerived = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(DeisterReaderProvider obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnDerived) {
+          swigCMemOwnDerived = false;
+          liblogicalaccess_readerPINVOKE.delete_DeisterReaderProvider(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+}
+
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace LibLogicalAccess.Reader {
+
+public class s_led_cmd : IDisposable {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnBase;
+
+  internal s_led_cmd(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwnBase = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(s_led_cmd obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~s_led_cmd() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnBase) {
+          swigCMemOwnBase = false;
+          liblogicalaccess_readerPINVOKE.delete_s_led_cmd(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+}
+
+}

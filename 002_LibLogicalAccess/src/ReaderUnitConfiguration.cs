@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace LibLogicalAccess {
+
+public class ReaderUnitConfiguration : XmlSerializable {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
+  internal ReaderUnitConfiguration(IntPtr cPtr, bool cMemoryOwn) : base(liblogicalaccess_corePINVOKE.ReaderUnitConfiguration_SWIGSmartPtrUpcast(cPtr), true) {
+    swigCMemOwnDerived = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(ReaderUnitConfiguration obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnDerived) {
+          swigCMemOwnDerived = false;
+          liblogicalaccess_corePINVOKE.delete_ReaderUnitConfiguration(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public virtual void resetConfiguration() {
+    liblogicalaccess_corePINVOKE.ReaderUnitConfiguration_resetConfiguration(swigCPtr);
+    if (liblogicalaccess_corePINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_corePINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
+}
