@@ -193,6 +193,9 @@ internal partial class liblogicalaccess_dataPINVOKE {
     }
   }
 
+  static liblogicalaccess_dataPINVOKE() {
+  }
+
   public static Dictionary<string,System.Type> formatDictionary = new Dictionary<string, Type>() { {"ASCIIFormat", typeof(ASCIIFormat)}, {"BariumFerritePCSCFormat", typeof(BariumFerritePCSCFormat)}, {"CustomFormat", typeof(CustomFormat)}, {"DataClockFormat", typeof(DataClockFormat)}, {"FASCN200BitFormat", typeof(FASCN200BitFormat)}, {"Getronik40BitFormat", typeof(Getronik40BitFormat)}, {"HIDHoneywell40BitFormat", typeof(HIDHoneywell40BitFormat)}, {"RawFormat", typeof(RawFormat)}, {"StaticFormat", typeof(StaticFormat)}, {"Wiegand26Format", typeof(Wiegand26Format)}, {"Wiegand34Format", typeof(Wiegand34Format)}, {"Wiegand34WithFacilityFormat", typeof(Wiegand34WithFacilityFormat)}, {"Wiegand35Format", typeof(Wiegand35Format)}, {"Wiegand37Format", typeof(Wiegand37Format)}, {"Wiegand37WithFacilityFormat", typeof(Wiegand37WithFacilityFormat)}, {"Wiegand37WithFacilityRightParity2Format", typeof(Wiegand37WithFacilityRightParity2Format)}, {"WiegandFormat", typeof(WiegandFormat)} };
   public static Dictionary<string,System.Type> dataFieldDictionary = new Dictionary<string, Type>() { {"BinaryDataField", typeof(BinaryDataField)}, {"NumberDataField", typeof(NumberDataField)}, {"ParityDataField", typeof(ParityDataField)}, {"StringDataField", typeof(StringDataField)}, {"ValueDataField", typeof(ValueDataField)} };
   public static Dictionary<string,System.Type> keyStorageDictionary = new Dictionary<string, Type>() { {"ComputerMemoryKeyStorage", typeof(ComputerMemoryKeyStorage)}, {"ReaderMemoryKeyStorage", typeof(ReaderMemoryKeyStorage)} };

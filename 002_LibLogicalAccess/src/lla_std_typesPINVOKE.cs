@@ -176,6 +176,9 @@ internal class lla_std_typesPINVOKE {
   protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
   protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
 
+  static lla_std_typesPINVOKE() {
+  }
+
   [DllImport("LibLogicalAccessNet.native", EntryPoint="CSharp_LibLogicalAccess_ByteVector_Add")]
   public static extern void ByteVector_Add(HandleRef jarg1, byte jarg2);
 

@@ -713,6 +713,50 @@ static Value rule_chip_service(const Rule& r, Value* a) {
   return obj(service);
 }
 
+// A chip creates the location and access info of its family, by the same search as its services.
+static Value rule_chip_create(const Rule& r, Value* a) {
+  if (!a[0].o) return Value();
+  std::string kind = r.member.substr(6);
+  return obj(make(class_for(get(a[0].o, "cardType").s, {kind}, kind)));
+}
+
+// An NDEF message keeps its records; a TLV keeps its tag and its value.
+static Value record(const std::string& cls, std::initializer_list<std::pair<const char*, Value>> values) {
+  Ref o = make(cls);
+  for (auto& kv : values)
+    if (kv.second.k != Value::None) o->values[kv.first] = kv.second;
+  return obj(o);
+}
+static Value rule_ndef_message(const Rule& r, Value* a) {
+  Ref message = a[0].o;
+  const std::string& m = r.member;
+  if (!message) return r.ret == 'P' ? Value() : num(0);
+  std::vector<Value>& records = message->items;
+  if (m == "getRecordCount") return num((int64_t)records.size());
+  if (m == "getRecords") {
+    Ref list = make("NdefRecordCollection");
+    list->items = records;
+    return obj(list);
+  }
+  if (m == "removeRecord") {
+    if (!bad_index(r, a[1].i, records.size())) records.erase(records.begin() + a[1].i);
+    return Value();
+  }
+  if (m == "addRecord") {
+    if (!a[1].o) return raise(r, ARGUMENT_NULL, "the record is null", "record");
+    records.push_back(a[1]);
+  }
+  if (m == "addTextRecord") records.push_back(record("TextRecord", {{"cleanPayload", a[1]}, {"language", a[2]}, {"uTF", a[3]}}));
+  if (m == "addUriRecord") records.push_back(record("UriRecord", {{"uri", a[1]}, {"prefixe", a[2]}}));
+  if (m == "addMimeMediaRecord") records.push_back(record("NdefRecord", {{"type", a[1]}, {"payload", keep(a[2])}}));
+  if (m == "addEmptyRecord") records.push_back(record("NdefRecord", {}));
+  return Value();
+}
+static Value rule_tlv(const Rule& r, Value* a) {
+  if (r.member == "new") return record("TLV", {{"tag", a[0]}});
+  return r.sig.size() == 1 ? getter(r, a, r.member) : setter(r, a, r.member);
+}
+
 // ---- data transports and reader card adapters (rule 5): sendCommand sends, then receives ----
 
 static Value transport_command(const Rule& r, const Ref& transport, const Value& command, int timeout) {
@@ -776,6 +820,7 @@ static Fn choose(const Rule& r, const std::string& base) {
   const std::string& m = r.member;
   auto it = exact.find(base);
   if (it != exact.end()) return it->second;
+  if (r.cls == "TLV" && m == "new" && r.sig == "I") return rule_tlv;
   if (m == "new") return rule_new;
   if (m == "delete") return rule_delete;
   if (m == "SWIGSmartPtrUpcast" || m == "SWIGUpcast") return rule_upcast;
@@ -788,6 +833,10 @@ static Fn choose(const Rule& r, const std::string& base) {
     return rule_reader_unit;
   if (ends_with(r.cls, "ReaderProvider") && (m == "getReaderList" || m == "createReaderUnit")) return rule_provider;
   if (ends_with(r.cls, "Chip") && m == "getService" && r.sig == "HI") return rule_chip_service;
+  if (ends_with(r.cls, "Chip") && (m == "createLocation" || m == "createAccessInfo") && r.sig == "H") return rule_chip_create;
+  if (r.cls == "NdefMessage" && (starts_with(m, "add") || m == "getRecordCount" || m == "getRecords" || m == "removeRecord"))
+    return rule_ndef_message;
+  if (r.cls == "TLV" && (m == "tag" || m == "value")) return rule_tlv;
   if (ends_with(r.cls, "DataTransport") && (m == "sendCommand" || m == "send" || m == "receive")) return rule_transport;
   if (ends_with(r.cls, "ReaderCardAdapter") && (m == "sendCommand" || m == "adaptCommand" || m == "adaptAnswer")) return rule_adapter;
   if (r.cls == "Key" && (m == "fromString" || m == "getString" || m == "setData" || m == "isEmpty" || m == "clear")) return rule_key;

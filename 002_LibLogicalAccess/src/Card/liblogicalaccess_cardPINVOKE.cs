@@ -176,6 +176,9 @@ internal class liblogicalaccess_cardPINVOKE {
   protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
   protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
 
+  static liblogicalaccess_cardPINVOKE() {
+  }
+
   [DllImport("LibLogicalAccessNet.native", EntryPoint="CSharp_LibLogicalAccess_AEKVAEK_keyNoAEK_get")]
   public static extern byte AEKVAEK_keyNoAEK_get(HandleRef jarg1);
 

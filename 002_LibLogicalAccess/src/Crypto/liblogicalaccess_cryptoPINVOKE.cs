@@ -176,6 +176,9 @@ internal class liblogicalaccess_cryptoPINVOKE {
   protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
   protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
 
+  static liblogicalaccess_cryptoPINVOKE() {
+  }
+
   [DllImport("LibLogicalAccessNet.native", EntryPoint="CSharp_LibLogicalAccess_AESCipher_SWIGSmartPtrUpcast")]
   public static extern IntPtr AESCipher_SWIGSmartPtrUpcast(IntPtr jarg1);
 

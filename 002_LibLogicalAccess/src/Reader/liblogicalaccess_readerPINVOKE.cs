@@ -176,6 +176,9 @@ internal class liblogicalaccess_readerPINVOKE {
   protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
   protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
 
+  static liblogicalaccess_readerPINVOKE() {
+  }
+
   [DllImport("LibLogicalAccessNet.native", EntryPoint="CSharp_LibLogicalAccess_ACSACR1222LLCDDisplay_SWIGSmartPtrUpcast")]
   public static extern IntPtr ACSACR1222LLCDDisplay_SWIGSmartPtrUpcast(IntPtr jarg1);
 
