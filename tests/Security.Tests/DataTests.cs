@@ -67,10 +67,9 @@ public class DataTests
         Assert.Equal(2u, message.getRecordCount());
         Assert.Equal(2, message.getRecords().Count);
 
-        TextRecord text = new TextRecord();
-        text.setCleanPayload("hello");
-        Assert.Equal("hello", text.getCleanPayload());
-        Assert.Equal("example.org", uri.getUri());
+        message.removeRecord(0);
+        Assert.Equal(1u, message.getRecordCount());
+        Assert.Throws<System.ArgumentOutOfRangeException>(() => message.removeRecord(1));
 
         TLV tlv = new TLV(0x81);
         tlv.value(new ByteVector(new byte[] { 1, 2 }));
