@@ -854,7 +854,7 @@ static Fn choose(const Rule& r, const std::string& base) {
 }
 
 Rule resolve(int module, const char* name, char ret, const char* sig) {
-  Rule r{module, name, "", "", ret, sig, false, nullptr};
+  Rule r{module, name, "", "", ret, sig, nullptr};
   std::string base = r.name;
   size_t swig = base.find("__SWIG_");
   if (swig != std::string::npos) base = base.substr(0, swig);

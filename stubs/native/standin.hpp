@@ -43,7 +43,6 @@ struct Rule {
   std::string name, cls, member;
   char ret;
   std::string sig;
-  bool isStatic;
   Fn fn;
 };
 
