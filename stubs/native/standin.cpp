@@ -200,8 +200,6 @@ static Value setter(const Rule& r, Value* a, const std::string& key) {
   else o->values[key] = keep(v);
   return Value();
 }
-static Value rule_getter(const Rule& r, Value* a);
-static Value rule_setter(const Rule& r, Value* a);
 static std::string field_of(const Rule& r) {
   const std::string& m = r.member;
   if (ends_with(m, "_get") || ends_with(m, "_set")) return m.substr(0, m.size() - 4);
@@ -642,8 +640,8 @@ static Value rule_provider_from_type(const Rule&, Value* a) {
 static Value rule_provider(const Rule& r, Value* a) {
   Ref provider = a[0].o;
   if (!provider) return Value();
-  std::string kind = default_name(provider, "rPType").s;
-  if (get(provider, "rPType").k == Value::Str) kind = get(provider, "rPType").s;
+  Value type = get(provider, "rPType");
+  std::string kind = (type.k == Value::Str ? type : default_name(provider, "rPType")).s;
   if (r.member == "createReaderUnit") return obj(make_unit(kind));
   if (get(provider, "#readers").k != Value::Obj) {
     Ref readers = make("ReaderUnitVector");
