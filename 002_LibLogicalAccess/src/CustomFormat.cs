@@ -119,9 +119,9 @@ public class CustomFormat : Format {
   }
 
   public DataField getFieldForPosition(uint position) {
-    // Passing false means the returned DataField does not free the native field when it is
+    // Passing true means the returned DataField frees its native shared handle when it is
     // disposed.
-    DataField ret = liblogicalaccess_dataPINVOKE.createDataField(liblogicalaccess_dataPINVOKE.CustomFormat_getFieldForPosition(swigCPtr, position), false);
+    DataField ret = liblogicalaccess_dataPINVOKE.createDataField(liblogicalaccess_dataPINVOKE.CustomFormat_getFieldForPosition(swigCPtr, position), true);
     if (liblogicalaccess_dataPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_dataPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
