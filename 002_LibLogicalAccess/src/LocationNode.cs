@@ -142,8 +142,8 @@ public class LocationNode : IDisposable {
   }
 
   public Location getLocation() {
-    // Passes false for ownership, so the Location stays tied to this node's native object.
-    Location ret = liblogicalaccess_dataPINVOKE.createLocation(liblogicalaccess_corePINVOKE.LocationNode_getLocation(swigCPtr), false);
+    // Passes true for ownership, so disposing the Location releases the reference it received.
+    Location ret = liblogicalaccess_dataPINVOKE.createLocation(liblogicalaccess_corePINVOKE.LocationNode_getLocation(swigCPtr), true);
     if (liblogicalaccess_corePINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_corePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
