@@ -65,6 +65,11 @@ public class RulesTests
         chips.AddFirst(Cards.Chip("PCSC", "DESFireEV1"));
         Assert.Equal(2, chips.Count);
         Assert.IsType<DESFireEV1Chip>(chips.First.Value);
+        ChipList.ChipListNode detached = new ChipList.ChipListNode(Cards.Chip("PCSC", "Mifare"));
+        chips.AddLast(detached);
+        Assert.IsType<MifareChip>(detached.Value);
+        chips.Remove(detached);
+        Assert.Equal(2, chips.Count);
     }
 
     [Fact]

@@ -130,6 +130,7 @@ public class ChipList : IDisposable, System.Collections.IEnumerable, System.Coll
       if (!newNode.inlist) {
         push_front(newNode.csharpvalue);
         newNode.iter = getFirstIter();
+        newNode.list = this;
         newNode.inlist = true;
       } else {
         throw new InvalidOperationException("The " + newNode.GetType().Name + " node already belongs to a " + this.GetType().Name);
@@ -154,6 +155,7 @@ public class ChipList : IDisposable, System.Collections.IEnumerable, System.Coll
       if (!newNode.inlist) {
         push_back(newNode.csharpvalue);
         newNode.iter = getLastIter();
+        newNode.list = this;
         newNode.inlist = true;
       } else {
         throw new InvalidOperationException("The " + newNode.GetType().Name + " node already belongs to a " + this.GetType().Name);
@@ -171,6 +173,7 @@ public class ChipList : IDisposable, System.Collections.IEnumerable, System.Coll
       // The code below is to match behaviour of C#'s LinkedList class
       if (!newNode.inlist) {
         newNode.iter = this.insertNode(node.iter, newNode.csharpvalue);
+        newNode.list = this;
         newNode.inlist = true;
       } else {
         throw new InvalidOperationException("The " + newNode.GetType().Name + " node already belongs to a " + this.GetType().Name);
@@ -199,6 +202,7 @@ public class ChipList : IDisposable, System.Collections.IEnumerable, System.Coll
         } else {
           node = node.Next;
           newNode.iter = this.insertNode(node.iter, newNode.csharpvalue);
+          newNode.list = this;
           newNode.inlist = true;
         }
       } else {
