@@ -58,10 +58,10 @@ public class ReaderProvider : ReaderProviderEnableShared {
     // The native vector is wrapped without ownership, so this wrapper never deletes it, and each
     // element is rewrapped into a new managed vector.
     ReaderUnitVector from = new ReaderUnitVector(liblogicalaccess_corePINVOKE.ReaderProvider_getReaderList(swigCPtr), false);
+    if (liblogicalaccess_corePINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_corePINVOKE.SWIGPendingException.Retrieve();
     ReaderUnitVector ret = new ReaderUnitVector();
     for(int i=0; i < from.Count; ++i)
      ret.Add(liblogicalaccess_corePINVOKE.createReaderUnit(liblogicalaccess_corePINVOKE.getVectorReaderUnit(ReaderUnitVector.getCPtr(from), i), false));
-    // A pending native error is thrown only after every element has been copied.
     if (liblogicalaccess_corePINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_corePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -70,6 +70,7 @@ public class ReaderProvider : ReaderProviderEnableShared {
     // A null readers collection is passed as a zero handle, and the result is copied the same way
     // as in getReaderList.
     ReaderUnitVector from = new ReaderUnitVector(liblogicalaccess_corePINVOKE.ReaderProvider_waitForReaders(swigCPtr, StringCollection.getCPtr(readers), maxwait, all), false);
+    if (liblogicalaccess_corePINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_corePINVOKE.SWIGPendingException.Retrieve();
     ReaderUnitVector ret = new ReaderUnitVector();
     for(int i=0; i < from.Count; ++i)
      ret.Add(liblogicalaccess_corePINVOKE.createReaderUnit(liblogicalaccess_corePINVOKE.getVectorReaderUnit(ReaderUnitVector.getCPtr(from), i), false));

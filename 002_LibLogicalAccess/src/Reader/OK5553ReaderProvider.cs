@@ -84,6 +84,7 @@ public class OK5553ReaderProvider : ReaderProvider {
     // The native list is wrapped without ownership, so orBase never frees it. The caller receives
     // a separate copy.
     ReaderUnitVector orBase = new ReaderUnitVector(liblogicalaccess_readerPINVOKE.OK5553ReaderProvider_getReaderList(swigCPtr), false);
+    if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     ReaderUnitVector rtBase = new ReaderUnitVector();
     IntPtr value;
     // Each element is rewrapped without ownership. Entries in rtBase do not free the native units
@@ -92,8 +93,8 @@ public class OK5553ReaderProvider : ReaderProvider {
       value = liblogicalaccess_corePINVOKE.getVectorReaderUnit(ReaderUnitVector.getCPtr(orBase), i);
       rtBase.Add(liblogicalaccess_corePINVOKE.createReaderUnit(value, false));
     }
-    // The error check comes only after the copy loop, so a failure from the native list call
-    // surfaces once the loop has finished.
+    // A failure from the native list call surfaces before the copy loop; this check follows
+    // the loop as well.
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     
     return rtBase;

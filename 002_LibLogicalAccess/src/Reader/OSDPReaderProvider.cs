@@ -74,14 +74,13 @@ namespace LibLogicalAccess.Reader {
             // The native vector is wrapped without ownership, so ret never frees it. It is only
             // read to copy entries out.
             ReaderUnitVector ret = new ReaderUnitVector(liblogicalaccess_readerPINVOKE.OSDPReaderProvider_getReaderList(swigCPtr), false);
+            if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
             // Each entry is rebuilt through the core createReaderUnit helper and collected in a
             // new managed vector, which is what callers receive.
             ReaderUnitVector converted_result = new ReaderUnitVector();
             for (int idx = 0; idx < ret.Count; idx++) {
               converted_result.Add(liblogicalaccess_corePINVOKE.createReaderUnit(liblogicalaccess_corePINVOKE.getVectorReaderUnit(ReaderUnitVector.getCPtr(ret), idx), false));
             }
-            // The pending-exception check runs only after the loop, so entries are copied before a
-            // native error is raised.
             if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
             return converted_result;
         }
