@@ -46,23 +46,23 @@ namespace LibLogicalAccess.Card {
     }
 
     public override int getSecurityLevel() {
-        int f = liblogicalaccess_cardPINVOKE.MifarePlusSL0Chip_getSecurityLevel(swigCPtr);
+        int ret = liblogicalaccess_cardPINVOKE.MifarePlusSL0Chip_getSecurityLevel(swigCPtr);
         // Native errors are queued instead of crossing the boundary. This rethrows the queued one,
         // so a failed call never returns a value.
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public override string getCardType() {
-        string f = liblogicalaccess_cardPINVOKE.MifarePlusSL0Chip_getCardType(swigCPtr);
+        string ret = liblogicalaccess_cardPINVOKE.MifarePlusSL0Chip_getCardType(swigCPtr);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public override string getGenericCardType() {
-        string f = liblogicalaccess_cardPINVOKE.MifarePlusSL0Chip_getGenericCardType(swigCPtr);
+        string ret = liblogicalaccess_cardPINVOKE.MifarePlusSL0Chip_getGenericCardType(swigCPtr);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public override Commands getCommands() {
@@ -75,9 +75,9 @@ namespace LibLogicalAccess.Card {
     public override ByteVector getChipIdentifier() {
         // The wrapper is built with ownership true, so disposing it frees the native vector it
         // wraps.
-        ByteVector f = new ByteVector(liblogicalaccess_cardPINVOKE.MifarePlusSL0Chip_getChipIdentifier(swigCPtr), true);
+        ByteVector ret = new ByteVector(liblogicalaccess_cardPINVOKE.MifarePlusSL0Chip_getChipIdentifier(swigCPtr), true);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public override CardService getService(CardServiceType serviceType) {

@@ -53,15 +53,15 @@ namespace LibLogicalAccess.Card {
     }
 
     public int detectSecurityLevel() {
-        int f = liblogicalaccess_cardPINVOKE.MifarePlusSL0Commands_detectSecurityLevel(swigCPtr);
+        int ret = liblogicalaccess_cardPINVOKE.MifarePlusSL0Commands_detectSecurityLevel(swigCPtr);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public bool probeLevel3() {
-        bool f = liblogicalaccess_cardPINVOKE.MifarePlusSL0Commands_probeLevel3(swigCPtr);
+        bool ret = liblogicalaccess_cardPINVOKE.MifarePlusSL0Commands_probeLevel3(swigCPtr);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public bool isLevel0() {

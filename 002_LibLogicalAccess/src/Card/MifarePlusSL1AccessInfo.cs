@@ -76,15 +76,15 @@ namespace LibLogicalAccess.Card {
     }
 
     public override string getDefaultXmlNodeName() {
-        string f = liblogicalaccess_cardPINVOKE.MifarePlusSL1AccessInfo_getDefaultXmlNodeName(swigCPtr);
+        string ret = liblogicalaccess_cardPINVOKE.MifarePlusSL1AccessInfo_getDefaultXmlNodeName(swigCPtr);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public override string getCardType() {
-        string f = liblogicalaccess_cardPINVOKE.MifarePlusSL1AccessInfo_getCardType(swigCPtr);
+        string ret = liblogicalaccess_cardPINVOKE.MifarePlusSL1AccessInfo_getCardType(swigCPtr);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
   }
 }

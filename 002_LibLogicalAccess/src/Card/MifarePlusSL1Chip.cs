@@ -47,9 +47,9 @@ namespace LibLogicalAccess.Card {
     /// The native value is returned without any range check.
     /// </summary>
     public int getSecurityLevel() {
-        int f = liblogicalaccess_cardPINVOKE.MifarePlusSL1Chip_getSecurityLevel(swigCPtr);
+        int ret = liblogicalaccess_cardPINVOKE.MifarePlusSL1Chip_getSecurityLevel(swigCPtr);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public override AccessInfo createAccessInfo() {
@@ -60,15 +60,15 @@ namespace LibLogicalAccess.Card {
     }
 
     public override string getCardType() {
-        string f = liblogicalaccess_cardPINVOKE.MifarePlusSL1Chip_getCardType(swigCPtr);
+        string ret = liblogicalaccess_cardPINVOKE.MifarePlusSL1Chip_getCardType(swigCPtr);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public override string getGenericCardType() {
-        string f = liblogicalaccess_cardPINVOKE.MifarePlusSL1Chip_getGenericCardType(swigCPtr);
+        string ret = liblogicalaccess_cardPINVOKE.MifarePlusSL1Chip_getGenericCardType(swigCPtr);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public override Commands getCommands() {
@@ -80,9 +80,9 @@ namespace LibLogicalAccess.Card {
 
     public override ByteVector getChipIdentifier() {
         // The wrapper owns the returned vector, so disposing it frees that native memory.
-        ByteVector f = new ByteVector(liblogicalaccess_cardPINVOKE.MifarePlusSL1Chip_getChipIdentifier(swigCPtr), true);
+        ByteVector ret = new ByteVector(liblogicalaccess_cardPINVOKE.MifarePlusSL1Chip_getChipIdentifier(swigCPtr), true);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public override CardService getService(CardServiceType serviceType) {

@@ -74,9 +74,9 @@ namespace LibLogicalAccess.Card {
     /// owned by its wrapper.
     /// </summary>
     public override ByteVector readBinary(byte blockno, uint len) {
-        ByteVector f = new ByteVector(liblogicalaccess_cardPINVOKE.MifarePlusSL1Commands_readBinary(swigCPtr, blockno, len), true);
+        ByteVector ret = new ByteVector(liblogicalaccess_cardPINVOKE.MifarePlusSL1Commands_readBinary(swigCPtr, blockno, len), true);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public override void updateBinary(byte blockno, ByteVector buf) {

@@ -47,9 +47,9 @@ namespace LibLogicalAccess.Card {
     }
 
     public override string getCSType() {
-        string f = liblogicalaccess_cardPINVOKE.MifarePlusSL1StorageCardService_getCSType(swigCPtr);
+        string ret = liblogicalaccess_cardPINVOKE.MifarePlusSL1StorageCardService_getCSType(swigCPtr);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public override void erase(Location location, AccessInfo aiToUse) {
@@ -68,17 +68,17 @@ namespace LibLogicalAccess.Card {
     public override ByteVector readData(Location location, AccessInfo aiToUse, uint length, CardBehavior behaviorFlags) {
         // The returned vector is owned by its wrapper, and length is forwarded as an unsigned
         // count.
-        ByteVector f = new ByteVector(liblogicalaccess_cardPINVOKE.MifarePlusSL1StorageCardService_readData(swigCPtr, Location.getCPtr(location), AccessInfo.getCPtr(aiToUse), length, (int)behaviorFlags), true);
+        ByteVector ret = new ByteVector(liblogicalaccess_cardPINVOKE.MifarePlusSL1StorageCardService_readData(swigCPtr, Location.getCPtr(location), AccessInfo.getCPtr(aiToUse), length, (int)behaviorFlags), true);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
 
     public override ByteVector readDataHeader(Location location, AccessInfo aiToUse) {
         // Same ownership rule as readData: the caller's wrapper frees the native vector when
         // disposed.
-        ByteVector f = new ByteVector(liblogicalaccess_cardPINVOKE.MifarePlusSL1StorageCardService_readDataHeader(swigCPtr, Location.getCPtr(location), AccessInfo.getCPtr(aiToUse)), true);
+        ByteVector ret = new ByteVector(liblogicalaccess_cardPINVOKE.MifarePlusSL1StorageCardService_readDataHeader(swigCPtr, Location.getCPtr(location), AccessInfo.getCPtr(aiToUse)), true);
         if (liblogicalaccess_cardPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_cardPINVOKE.SWIGPendingException.Retrieve();
-        return f;
+        return ret;
       }
   }
 }
