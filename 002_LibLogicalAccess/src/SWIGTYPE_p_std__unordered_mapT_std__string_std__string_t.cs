@@ -22,7 +22,7 @@ public class SWIGTYPE_p_std__unordered_mapT_std__string_std__string_t {
   }
 
   internal static HandleRef getCPtr(SWIGTYPE_p_std__unordered_mapT_std__string_std__string_t obj) {
-    return (obj is object) ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    return (obj is object) ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
   }
 
   /// <summary>
@@ -31,6 +31,6 @@ public class SWIGTYPE_p_std__unordered_mapT_std__string_std__string_t {
   internal static HandleRef swigRelease(SWIGTYPE_p_std__unordered_mapT_std__string_std__string_t obj) {
     if (obj is object) {
       return obj.swigCPtr;
-    } else return new HandleRef((object) null, IntPtr.Zero);
+    } else return new HandleRef(null, IntPtr.Zero);
   }
 }

@@ -25,7 +25,7 @@ public class StringDataField : ValueDataField {
   /// method throwing.
   /// </summary>
   internal static HandleRef getCPtr(StringDataField obj) {
-    return (obj is object) ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    return (obj is object) ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
   }
 
   /// <summary>

@@ -17,7 +17,7 @@ public class TLV : IDisposable {
   }
 
   internal static HandleRef getCPtr(TLV obj) {
-    return (obj is object) ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    return (obj is object) ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
   }
 
   /// <summary>

@@ -20,7 +20,7 @@ public class TextRecord : NdefRecord {
     swigCPtr = new HandleRef(this, cPtr);
   }
   internal static HandleRef getCPtr(TextRecord obj) {
-    return (obj is object) ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    return (obj is object) ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
   }
 
   /// <summary>

@@ -29,7 +29,7 @@ public class OSDPChannel : IDisposable
   {
     if (obj != null)
       return obj.swigCPtr;
-    return new HandleRef((object) null, IntPtr.Zero);
+    return new HandleRef(null, IntPtr.Zero);
   }
 
   ~OSDPChannel()
@@ -40,7 +40,7 @@ public class OSDPChannel : IDisposable
   public void Dispose()
   {
     this.Dispose(true);
-    GC.SuppressFinalize((object) this);
+    GC.SuppressFinalize(this);
   }
 
   /// <summary>
@@ -62,7 +62,7 @@ public class OSDPChannel : IDisposable
         }
         // Zeroed even when the object is not owned, so later calls on a disposed wrapper pass a
         // null handle.
-        this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+        this.swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
     }
   }
@@ -223,7 +223,7 @@ public class OSDPChannel : IDisposable
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPChannel_getSecureChannel(this.swigCPtr);
     // A zero pointer yields null. Otherwise the wrapper is created with the owning flag set.
-    OSDPSecureChannel result = cPtr == IntPtr.Zero ? (OSDPSecureChannel) null : new OSDPSecureChannel(cPtr, true);
+    OSDPSecureChannel result = cPtr == IntPtr.Zero ? null : new OSDPSecureChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;

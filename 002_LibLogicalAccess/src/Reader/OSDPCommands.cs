@@ -25,7 +25,7 @@ public class OSDPCommands : Commands
   {
     if (obj != null)
       return obj.swigCPtr;
-    return new HandleRef((object) null, IntPtr.Zero);
+    return new HandleRef(null, IntPtr.Zero);
   }
 
   /// <summary>
@@ -44,7 +44,7 @@ public class OSDPCommands : Commands
           this.swigCMemOwnDerived = false;
           liblogicalaccess_readerPINVOKE.delete_OSDPCommands(this.swigCPtr);
         }
-        this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+        this.swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Called even when this handle was already zero, so the base always gets its own chance to
       // release its handle.
@@ -98,7 +98,7 @@ public class OSDPCommands : Commands
     // A zero native pointer becomes null, so callers must check the result before use. A non-null
     // result owns its native object and should be disposed by the caller. Every method here that
     // returns OSDPChannel follows this pattern.
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -107,7 +107,7 @@ public class OSDPCommands : Commands
   public OSDPChannel challenge()
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_challenge(this.swigCPtr);
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -116,7 +116,7 @@ public class OSDPCommands : Commands
   public OSDPChannel sCrypt()
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_sCrypt(this.swigCPtr);
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -125,7 +125,7 @@ public class OSDPCommands : Commands
   public OSDPChannel keySet(ByteVector key)
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_keySet(this.swigCPtr, ByteVector.getCPtr(key));
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -134,7 +134,7 @@ public class OSDPCommands : Commands
   public OSDPChannel led(s_led_cmd led)
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_led(this.swigCPtr, s_led_cmd.getCPtr(led));
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -146,7 +146,7 @@ public class OSDPCommands : Commands
   public OSDPChannel buz(s_buz_cmd led)
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_buz(this.swigCPtr, s_buz_cmd.getCPtr(led));
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -155,7 +155,7 @@ public class OSDPCommands : Commands
   public OSDPChannel text(s_text_cmd text)
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_text(this.swigCPtr, s_text_cmd.getCPtr(text));
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -213,7 +213,7 @@ public class OSDPCommands : Commands
   public OSDPChannel setProfile(byte profile)
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_setProfile(this.swigCPtr, profile);
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -222,7 +222,7 @@ public class OSDPCommands : Commands
   public OSDPChannel getProfile()
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_getProfile(this.swigCPtr);
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -300,7 +300,7 @@ public class OSDPCommands : Commands
   {
     // The native result is cut to its low byte before the enum cast, and the enum value is not
     // range-checked.
-    byte result = (byte) liblogicalaccess_readerPINVOKE.OSDPCommands_readerTamperStatus__SWIG_0(this.swigCPtr);
+    byte result = liblogicalaccess_readerPINVOKE.OSDPCommands_readerTamperStatus__SWIG_0(this.swigCPtr);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return (ReaderTamperStatus) result;
@@ -308,7 +308,7 @@ public class OSDPCommands : Commands
 
   public ReaderTamperStatus readerTamperStatus(OSDPChannel channel)
   {
-    byte result = (byte) liblogicalaccess_readerPINVOKE.OSDPCommands_readerTamperStatus__SWIG_1(this.swigCPtr, OSDPChannel.getCPtr(channel));
+    byte result = liblogicalaccess_readerPINVOKE.OSDPCommands_readerTamperStatus__SWIG_1(this.swigCPtr, OSDPChannel.getCPtr(channel));
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return (ReaderTamperStatus) result;
@@ -317,7 +317,7 @@ public class OSDPCommands : Commands
   public OSDPChannel abort()
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_abort(this.swigCPtr);
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -328,7 +328,7 @@ public class OSDPCommands : Commands
     // Both enum arguments are narrowed to a byte, so only the low 8 bits of each value reach the
     // native call.
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_bioRead(this.swigCPtr, (byte) type, (byte) format, quality);
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -337,7 +337,7 @@ public class OSDPCommands : Commands
   public OSDPChannel bioMatch(BiometricType type, BiometricFormat format, byte quality, ByteVector bioTemplate)
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_bioMatch(this.swigCPtr, (byte) type, (byte) format, quality, ByteVector.getCPtr(bioTemplate));
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -346,7 +346,7 @@ public class OSDPCommands : Commands
   public OSDPChannel getPIVData(s_pivdata data)
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_getPIVData(this.swigCPtr, s_pivdata.getCPtr(data));
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -355,7 +355,7 @@ public class OSDPCommands : Commands
   public OSDPChannel sendTransparentCommand(ByteVector command)
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_sendTransparentCommand(this.swigCPtr, ByteVector.getCPtr(command));
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -364,7 +364,7 @@ public class OSDPCommands : Commands
   public OSDPChannel disconnectFromSmartcard()
   {
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_disconnectFromSmartcard(this.swigCPtr);
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;
@@ -386,7 +386,7 @@ public class OSDPCommands : Commands
     IntPtr cPtr = liblogicalaccess_readerPINVOKE.OSDPCommands_getChannel(this.swigCPtr);
     // As with the command methods, the result is wrapped with the owning flag set, and a new
     // wrapper is made on every call.
-    OSDPChannel result = cPtr == IntPtr.Zero ? (OSDPChannel) null : new OSDPChannel(cPtr, true);
+    OSDPChannel result = cPtr == IntPtr.Zero ? null : new OSDPChannel(cPtr, true);
     if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending)
       throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     return result;

@@ -66,7 +66,7 @@ namespace LibLogicalAccess.Reader {
         if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
       } 
       get {
-        byte ret = (byte)liblogicalaccess_readerPINVOKE.s_biomatchr_status_get(swigCPtr);
+        byte ret = liblogicalaccess_readerPINVOKE.s_biomatchr_status_get(swigCPtr);
         if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
         return (BiometricStatus)ret;
       } 

@@ -69,7 +69,7 @@ public class s_bioreadr : IDisposable {
       if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      byte ret = (byte)liblogicalaccess_readerPINVOKE.s_bioreadr_status_get(swigCPtr);
+      byte ret = liblogicalaccess_readerPINVOKE.s_bioreadr_status_get(swigCPtr);
       if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
       return (BiometricStatus)ret;
     } 
@@ -81,7 +81,7 @@ public class s_bioreadr : IDisposable {
       if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      byte ret = (byte)liblogicalaccess_readerPINVOKE.s_bioreadr_bioType_get(swigCPtr);
+      byte ret = liblogicalaccess_readerPINVOKE.s_bioreadr_bioType_get(swigCPtr);
       if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
       return (BiometricType)ret;
     } 

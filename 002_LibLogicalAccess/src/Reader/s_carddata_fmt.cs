@@ -66,7 +66,7 @@ public class s_carddata_fmt : IDisposable {
       if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      byte ret = (byte)liblogicalaccess_readerPINVOKE.s_carddata_fmt_readDirection_get(swigCPtr);
+      byte ret = liblogicalaccess_readerPINVOKE.s_carddata_fmt_readDirection_get(swigCPtr);
       if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
       return (ReadDirection)ret;
     } 

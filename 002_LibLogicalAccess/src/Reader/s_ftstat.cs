@@ -77,7 +77,7 @@ public class s_ftstat : IDisposable {
       if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      short ret = (short)liblogicalaccess_readerPINVOKE.s_ftstat_statusDetail_get(swigCPtr);
+      short ret = liblogicalaccess_readerPINVOKE.s_ftstat_statusDetail_get(swigCPtr);
       // Native errors are recorded rather than thrown, so they are rethrown here before the value
       // is used.
       if (liblogicalaccess_readerPINVOKE.SWIGPendingException.Pending) throw liblogicalaccess_readerPINVOKE.SWIGPendingException.Retrieve();
