@@ -30,6 +30,8 @@ static std::map<std::string, std::string> map_of(const char** pairs) {
   return m;
 }
 static const std::set<std::string>& classes() { static auto s = set_of(CLASSES); return s; }
+static const std::set<std::string>& vectors() { static auto s = set_of(VECTORS); return s; }
+static const std::set<std::string>& lists() { static auto s = set_of(LISTS); return s; }
 static bool has_class(const std::string& c) { return classes().count(c) > 0; }
 static bool ends_with(const std::string& s, const std::string& end) {
   return s.size() >= end.size() && s.compare(s.size() - end.size(), end.size(), end) == 0;
@@ -48,8 +50,7 @@ static Value ptr(void* p) { Value v; v.k = Value::Ptr; v.p = p; return v; }
 
 // Containers are values: they are copied when an object keeps one and when it hands one back.
 static bool is_container(const Ref& o) {
-  static auto vectors = set_of(VECTORS), lists = set_of(LISTS);
-  return o && (vectors.count(o->cls) || lists.count(o->cls));
+  return o && (vectors().count(o->cls) || lists().count(o->cls));
 }
 static Value keep(const Value& v) {
   if (v.k != Value::Obj || !is_container(v.o)) return v;
@@ -562,27 +563,24 @@ static Value rule_cmac(const Rule& r, Value* a) {
   if (!crypt(r, aes, true, key, iv, data, mac)) return Value();
   return byte_vector(std::vector<uint8_t>(mac.end() - n, mac.end()));
 }
-static Value random_bytes(const std::string& cls, size_t size, bool random) {
-  std::vector<uint8_t> b(size, 0);
-  if (random) RAND_bytes(b.data(), (int)b.size());
+static Value with_data(const std::string& cls, const std::vector<uint8_t>& b) {
   Ref o = make(cls);
   o->values["data"] = blob(b);
   return obj(o);
 }
+static Value random_bytes(const std::string& cls, size_t size, bool random) {
+  std::vector<uint8_t> b(size, 0);
+  if (random) RAND_bytes(b.data(), (int)b.size());
+  return with_data(cls, b);
+}
 static Value rule_iv(const Rule& r, Value* a) {
   size_t n = starts_with(r.cls, "AES") ? 16 : 8;
-  if (r.member == "createFromData") {
-    Ref o = make(r.cls);
-    o->values["data"] = blob(bytes_of(a[0]));
-    return obj(o);
-  }
+  if (r.member == "createFromData") return with_data(r.cls, bytes_of(a[0]));
   return random_bytes(r.cls, n, r.member == "createRandom");
 }
 static Value rule_symmetric_key(const Rule& r, Value* a) {
   if (r.member == "createRandom") return random_bytes(r.cls, (size_t)a[0].i, true);
-  Ref o = make(r.cls);
-  o->values["data"] = blob(bytes_of(a[0]));
-  return obj(o);
+  return with_data(r.cls, bytes_of(a[0]));
 }
 static Value rule_iv_data(const Rule&, Value* a) { return a[0].o ? byte_vector(bytes_of(get(a[0].o, "data"))) : Value(); }
 static Value rule_block_size(const Rule&, Value* a) { return num(a[0].o && starts_with(a[0].o->cls, "AES") ? 16 : 8); }
@@ -651,6 +649,7 @@ static Value rule_provider(const Rule& r, Value* a) {
   return keep(get(provider, "#readers"));
 }
 static bool card_on(const Ref& unit) { return get(unit, "#card").k == Value::Obj; }
+static Ref card_of(const Ref& unit) { return card_on(unit) ? get(unit, "#card").o : Ref(); }
 static bool wait(const Ref& unit, uint32_t maxwait, bool insertion) {
   if (card_on(unit) == insertion) return true;
   std::this_thread::sleep_for(std::chrono::milliseconds(maxwait));
@@ -665,7 +664,7 @@ static bool wait_insertion(const Ref& unit, uint32_t maxwait) {
 }
 static Ref single_chip(const Ref& unit) {
   if (void* f = delegate(unit, SLOT_GET_SINGLE_CHIP)) return deref(reinterpret_cast<void* (*)()>(f)());
-  return card_on(unit) ? get(unit, "#card").o : Ref();
+  return card_of(unit);
 }
 static Value rule_reader_unit(const Rule& r, Value* a) {
   Ref unit = a[0].o;
@@ -689,7 +688,7 @@ static Value rule_reader_unit(const Rule& r, Value* a) {
     return num(card_on(unit));
   }
   if (m == "disconnect") { unit->values["connected"] = num(0); return Value(); }
-  if (m == "getSingleChip") return obj(card_on(unit) ? get(unit, "#card").o : Ref());
+  if (m == "getSingleChip") return obj(card_of(unit));
   if (m == "getChipList") {
     Ref list = make("ChipVector");
     if (card_on(unit)) list->items.push_back(get(unit, "#card"));
@@ -814,7 +813,6 @@ static std::map<std::string, Fn> exact_rules() {
 }
 static Fn choose(const Rule& r, const std::string& base) {
   static auto exact = exact_rules();
-  static auto vectors = set_of(VECTORS), lists = set_of(LISTS);
   const std::string& m = r.member;
   auto it = exact.find(base);
   if (it != exact.end()) return it->second;
@@ -824,8 +822,8 @@ static Fn choose(const Rule& r, const std::string& base) {
   if (m == "SWIGSmartPtrUpcast" || m == "SWIGUpcast") return rule_upcast;
   if (m == "shared_from_this") return rule_self;
   if (m == "director_connect") return rule_director;
-  if (vectors.count(r.cls) && m != "getCPtr") return rule_vector;
-  if (lists.count(r.cls)) return rule_list;
+  if (vectors().count(r.cls) && m != "getCPtr") return rule_vector;
+  if (lists().count(r.cls)) return rule_list;
   if (ends_with(r.cls, "ReaderUnit") && (m == "connectToReader" || m == "setCardType" || m == "waitInsertion" || m == "waitRemoval"
       || m == "connect" || m == "disconnect" || m == "getSingleChip" || m == "getChipList" || m == "createChip"))
     return rule_reader_unit;
